@@ -24,7 +24,7 @@ public class moveCam : MonoBehaviour {
 	void FixedUpdate () 
 	{
 		// look up the PlayMaker global variable named speed_player
-		float spdPlayer = (float)System.Convert.ToDouble(PlayMakerGlobals.Instance.Variables.GetVariable("speed_player").RawValue);	
+		float spdPlayer = System.Convert.ToSingle(PlayMakerGlobals.Instance.Variables.GetVariable("speed_player").RawValue);	
 
 		// Slerp clamps t to 0..1, so when MovingDelta * speed_player * fixedDeltaTime reaches 1
 		// the camera snaps onto target plus offset; with zero speed it stops moving.
